@@ -2847,6 +2847,58 @@ public class Play1Script : MonoBehaviour {
             PlayFail();
             KetThuc = true;
         }
+        // While the run is on, every tile moves down. A group that has dropped to Button100's
+        // height has left the screen: a black tile still in it was missed and ends the run through
+        // the KTChuyenNguoc block below; otherwise the group moves up by kcc to the top, white,
+        // with the tiles of the next step in the columns that RanDArray names.
+        if (BatDau && !KetThuc)
+        {
+            for (int ij = 1; ij < 21; ij++)
+            {
+                gox = GameObject.Find("Button" + ij);
+                Vt3Tam1 = gox.transform.position;
+                Vt3Tam1.y -= Speed * Time.deltaTime;
+                gox.transform.position = Vt3Tam1;
+            }
+            gox1 = GameObject.Find("Button100");
+            for (int nhom = 1; nhom < 21; nhom += 4)
+            {
+                if (GameObject.Find("Button" + nhom).transform.position.y > gox1.transform.position.y) continue;
+                for (int ij = nhom; ij < nhom + 4; ij++)
+                {
+                    gox = GameObject.Find("Button" + ij);
+                    imx = gox.GetComponent<UnityEngine.UI.Image>();
+                    if (imx.sprite == BlackS)
+                    {
+                        Speed = 0;
+                        ButtonBiBlink = "Button" + ij;
+                        MauBiBlink = BlackS;
+                        PlayFail();
+                        NhomBi = nhom;
+                        KTChuyenNguoc = true;
+                        break;
+                    }
+                }
+                if (KTChuyenNguoc) break;
+                for (int ij = nhom; ij < nhom + 4; ij++)
+                {
+                    gox = GameObject.Find("Button" + ij);
+                    Vt3Tam1 = gox.transform.position;
+                    Vt3Tam1.y += kcc;
+                    gox.transform.position = Vt3Tam1;
+                    gox.GetComponent<UnityEngine.UI.Image>().sprite = WhiteS;
+                }
+                if (BienChayMau < DoDaiBai - 1) BienChayMau += 1;
+                else BienChayMau = 0;
+                for (int ij = 0; ij < MotHai[BienChayMau]; ij++)
+                {
+                    if (PosRD < 100) PosRD += 1;
+                    else PosRD = 0;
+                    gox = GameObject.Find("Button" + (nhom + RanDArray[PosRD] - 1));
+                    gox.GetComponent<UnityEngine.UI.Image>().sprite = BlackS;
+                }
+            }
+        }
         // When KTChuyenNguoc is set, every tile moves up by one row spacing kc. The four tiles of
         // the group starting at NhomBi then go back to the bottom row and turn white, and the run
         // ends and blinks.
