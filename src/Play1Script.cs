@@ -901,9 +901,9 @@ public class Play1Script : MonoBehaviour {
             //Unlock10
             if (PlayerPrefs.GetInt("Un10") == 0)
             {
-                // Reads HighScorePlay2 and HighScorePlay3, which this class never writes. A key
-                // never written reads as 0, which is below 300.
-                if (PlayerPrefs.GetInt("HighScorePlay2") < 300 || PlayerPrefs.GetInt("HighScorePlay3") < 300)
+                // Reads HighScorePlay2 and HighScorePlay3, the best times that Play2 writes. A time
+                // never kept reads as 9999, as in Play2, so it does not pass.
+                if (PlayerPrefs.GetInt("HighScorePlay2", 9999) < 300 || PlayerPrefs.GetInt("HighScorePlay3", 9999) < 300)
                 {
                     PlayerPrefs.SetInt("Un10", 1);
                     Social.ReportProgress("ACHIEVEMENT_ID_10", 100f, (bool success) =>
@@ -915,8 +915,8 @@ public class Play1Script : MonoBehaviour {
             //Unlock11
             if (PlayerPrefs.GetInt("Un11") == 0)
             {
-                // Same keys with a limit of 200; an unwritten key also passes here.
-                if (PlayerPrefs.GetInt("HighScorePlay2") < 200 || PlayerPrefs.GetInt("HighScorePlay3") < 200)
+                // Same keys with a limit of 200.
+                if (PlayerPrefs.GetInt("HighScorePlay2", 9999) < 200 || PlayerPrefs.GetInt("HighScorePlay3", 9999) < 200)
                 {
                     PlayerPrefs.SetInt("Un11", 1);
                     Social.ReportProgress("ACHIEVEMENT_ID_11", 100f, (bool success) =>
@@ -963,7 +963,7 @@ public class Play1Script : MonoBehaviour {
             text.text = "Tiles Easy";
         }
         UnityEngine.UI.Text textt = EasyGO.GetComponent<UnityEngine.UI.Text>();
-        textt.text = "BEST SCORE: " + PlayerPrefs.GetInt("HIGHSCORE").ToString();
+        textt.text = "BEST SCORE: " + PlayerPrefs.GetInt(HIGHSCORE).ToString();
         textt = ScoreGO.GetComponent<UnityEngine.UI.Text>();
         textt.text = "";
         Au = GetComponents<AudioSource>();

@@ -195,15 +195,15 @@ public class Play2Script : MonoBehaviour {
 			}
 			if(PlayerPrefs.GetInt ("Un10")==0){
 				// HighScorePlay2 and HighScorePlay3 hold times where lower is better, hence the
-				// less-than checks.
-				if(PlayerPrefs.GetInt ("HighScorePlay2")<300 || PlayerPrefs.GetInt ("HighScorePlay3")<300){
+				// less-than checks; a time never kept reads 9999.
+				if(PlayerPrefs.GetInt ("HighScorePlay2", 9999)<300 || PlayerPrefs.GetInt ("HighScorePlay3", 9999)<300){
 					PlayerPrefs.SetInt ("Un10", 1);
 					Social.ReportProgress ("ACHIEVEMENT_ID_10", 100.0, (bool success) => {
 					});
 				}
 			}
 			if(PlayerPrefs.GetInt ("Un11")==0){
-				if(PlayerPrefs.GetInt ("HighScorePlay2")<200 || PlayerPrefs.GetInt ("HighScorePlay3")<200){
+				if(PlayerPrefs.GetInt ("HighScorePlay2", 9999)<200 || PlayerPrefs.GetInt ("HighScorePlay3", 9999)<200){
 					PlayerPrefs.SetInt ("Un11", 1);
 					Social.ReportProgress ("ACHIEVEMENT_ID_11", 100.0, (bool success) => {
 					});
@@ -244,8 +244,8 @@ public class Play2Script : MonoBehaviour {
 		Image imTrangThai = ImageGO.GetComponent<Image> ();
 		imTrangThai.sprite = RedS;
 		Text textTrangThai = EasyGO.GetComponent<Text> ();
-		// A stored value of 9999 or more is shown as no score.
-		if (PlayerPrefs.GetInt (HIGHSCORE) < 9999) {
+		// A best time never kept reads 9999, and 9999 or more is shown as no score.
+		if (PlayerPrefs.GetInt (HIGHSCORE, 9999) < 9999) {
 			textTrangThai.text = "BEST SCORE: " + PlayerPrefs.GetInt (HIGHSCORE).ToString ();
 		} else {
 			textTrangThai.text = "BEST SCORE: ---";
@@ -669,8 +669,9 @@ public class Play2Script : MonoBehaviour {
 			DatTrong (5);
 			KetThuc = true;
 			BDDemBlink = Time.time;
-			// Lower times are better, so a smaller CrScore replaces the stored best.
-			if (PlayerPrefs.GetInt (HIGHSCORE) > CrScore) {
+			// Lower times are better, so a smaller CrScore replaces the stored best; a best never
+			// kept reads 9999, so a first finished song becomes the best.
+			if (PlayerPrefs.GetInt (HIGHSCORE, 9999) > CrScore) {
 				PlayerPrefs.SetInt (HIGHSCORE, CrScore);
 				KTHighScore = true;
 				textnewbest = EasyGO.GetComponent<Text>();
@@ -686,7 +687,7 @@ public class Play2Script : MonoBehaviour {
 				imi = ImageGO.GetComponent<Image>();
 				imi.sprite = GreenS;
 				Text textDiem = EasyGO.GetComponent<Text>();
-				textDiem.text = "BEST SCORE: " + PlayerPrefs.GetInt (HIGHSCORE).ToString ();
+				textDiem.text = "BEST SCORE: " + PlayerPrefs.GetInt (HIGHSCORE, 9999).ToString ();
 				textDiem = ScoreGO.GetComponent<Text>();
 				textDiem.text = CrScore.ToString ();
 			}
