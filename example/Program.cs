@@ -28,7 +28,7 @@ public static class Program
             {
                 scene.Run(line);
             }
-            catch (ArgumentException e)
+            catch (Exception e) when (e is ArgumentException || e is FormatException)
             {
                 Console.WriteLine(e.Message);
                 continue;

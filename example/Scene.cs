@@ -43,11 +43,13 @@ public class Scene
         }
         if (name == "Play1") script = go.AddComponent<Play1Script>();
         else script = go.AddComponent<Play2Script>();
+        Sprite white = null;
         foreach (string spriteName in SpriteNames)
         {
             Sprite sprite = new Sprite();
             sprite.name = spriteName;
             script.GetType().GetField(spriteName + "S").SetValue(script, sprite);
+            if (spriteName == "White") white = sprite;
         }
         // White tiles, rows a quarter of the screen apart; Play1 also has Button100 one row below
         // Button1.
@@ -55,8 +57,9 @@ public class Scene
         float row = Screen.height / 4f;
         for (int i = 1; i <= buttons; i++)
         {
-            new GameObject("Button" + i).AddComponent<UnityEngine.UI.Image>().sprite = (Sprite)script.GetType().GetField("WhiteS").GetValue(script);
-            GameObject.Find("Button" + i).transform.position = new Vector3(((i - 1) % 4 + 0.5f) * row, row / 2 + (i - 1) / 4 * row, 0);
+            GameObject button = new GameObject("Button" + i);
+            button.AddComponent<UnityEngine.UI.Image>().sprite = white;
+            button.transform.position = new Vector3(((i - 1) % 4 + 0.5f) * row, row / 2 + (i - 1) / 4 * row, 0);
         }
         if (name == "Play1") new GameObject("Button100").transform.position = new Vector3(0, row / 2 - row, 0);
         foreach (string canvasName in CanvasNames)

@@ -58,6 +58,23 @@ public abstract class HostTest
     }
 
     /// <summary>
+    /// From a failure: the wait canvas at 1 s, then at 1.5 s the game-over canvas in place of the
+    /// play canvas, with one interstitial.
+    /// </summary>
+    protected static void AssertGameOverWithOneAd(Scene scene)
+    {
+        scene.Run("wait 1");
+        Assert.True(Scene.IsOn("CanvasWait"));
+        Assert.False(Scene.IsOn("CanvasGO"));
+        Assert.Equal(0, AdmobVNTIS_Interstitial.interstitialsShown);
+        scene.Run("wait 0.5");
+        Assert.True(Scene.IsOn("CanvasGO"));
+        Assert.False(Scene.IsOn("CanvasPlay"));
+        Assert.False(Scene.IsOn("CanvasWait"));
+        Assert.Equal(1, AdmobVNTIS_Interstitial.interstitialsShown);
+    }
+
+    /// <summary>
     /// The sprites that the tile shows over the next frames, as a blinking tile alternates.
     /// </summary>
     protected static HashSet<string> Blinks(Scene scene, string button)

@@ -58,15 +58,7 @@ public class Play1Tests : HostTest
         Assert.Equal(1, PlayerPrefs.GetInt("HighScorePlay1"));
         Assert.Equal("NEW BEST SCORE", Scene.TextOf("EasyGO"));
         Assert.Equal(1, scene.sounds[3].playCount);
-        scene.Run("wait 1");
-        Assert.True(Scene.IsOn("CanvasWait"));
-        Assert.False(Scene.IsOn("CanvasGO"));
-        Assert.Equal(0, AdmobVNTIS_Interstitial.interstitialsShown);
-        scene.Run("wait 0.5");
-        Assert.True(Scene.IsOn("CanvasGO"));
-        Assert.False(Scene.IsOn("CanvasPlay"));
-        Assert.False(Scene.IsOn("CanvasWait"));
-        Assert.Equal(1, AdmobVNTIS_Interstitial.interstitialsShown);
+        AssertGameOverWithOneAd(scene);
 
         // The replay shows the best of the run before and keeps it against an equal score.
         scene.Run("RePlayClick");

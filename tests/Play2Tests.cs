@@ -62,15 +62,8 @@ public class Play2Tests : HostTest
         Assert.Equal(1, scene.sounds[2].playCount);
         Assert.Equal(new HashSet<string> { "Red", "White" }, Blinks(scene, "Button" + white));
         Assert.Equal(10 + play.CrScore, PlayerPrefs.GetInt("Diamonds"));
-        scene.Run("wait 1");
-        Assert.True(Scene.IsOn("CanvasWait"));
-        Assert.False(Scene.IsOn("CanvasGO"));
-        scene.Run("wait 0.5");
-        Assert.True(Scene.IsOn("CanvasGO"));
-        Assert.False(Scene.IsOn("CanvasPlay"));
+        AssertGameOverWithOneAd(scene);
         Assert.False(Scene.IsOn("CanvasNen"));
-        Assert.False(Scene.IsOn("CanvasWait"));
-        Assert.Equal(1, AdmobVNTIS_Interstitial.interstitialsShown);
     }
 
     [Fact]
