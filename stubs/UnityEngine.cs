@@ -173,7 +173,7 @@ namespace UnityEngine
 
     public static class Screen
     {
-        public static int height = 1920;
+        public static int height;
         public static int sleepTimeout;
     }
 
