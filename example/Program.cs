@@ -64,10 +64,10 @@ public static class Program
         {
             rows.Add(first);
         }
-        rows.Sort((a, b) => Y(b).CompareTo(Y(a)));
+        rows.Sort((a, b) => Scene.Y(b).CompareTo(Scene.Y(a)));
         foreach (int first in rows)
         {
-            string row = "  Button" + first + "-" + (first + 3) + (scene.name == "Play1" ? " at " + Y(first).ToString("0") : "") + ":";
+            string row = "  Button" + first + "-" + (first + 3) + (scene.name == "Play1" ? " at " + Scene.Y(first).ToString("0") : "") + ":";
             for (int i = first; i < first + 4; i++)
             {
                 row += " " + Scene.SpriteOf("Button" + i);
@@ -109,11 +109,6 @@ public static class Program
         {
             Console.WriteLine("  " + done);
         }
-    }
-
-    static float Y(int button)
-    {
-        return GameObject.Find("Button" + button).transform.position.y;
     }
 
     /// <summary>

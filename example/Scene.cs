@@ -123,6 +123,14 @@ public class Scene
         return GameObject.Find(objectName).GetComponent<UnityEngine.UI.Text>().text;
     }
 
+    /// <summary>
+    /// The height of ButtonN on the screen.
+    /// </summary>
+    public static float Y(int button)
+    {
+        return GameObject.Find("Button" + button).transform.position.y;
+    }
+
     public static bool IsOn(string canvasName)
     {
         GameObject go = GameObject.Find(canvasName);

@@ -62,10 +62,10 @@ public class BothScenesTests : HostTest
         scene.Run("Escape");
         Assert.True(Scene.IsOn("CanvasQuit"));
         float paused = Time.time;
-        float y = Y(9);
+        float y = Scene.Y(9);
         scene.Run("wait 1");
         Assert.Equal(paused, Time.time);
-        Assert.Equal(y, Y(9));
+        Assert.Equal(y, Scene.Y(9));
         scene.Run("ResumeClick");
         Assert.False(Scene.IsOn("CanvasQuit"));
         Assert.True(Time.time > paused);

@@ -52,11 +52,6 @@ public abstract class HostTest
         return blacks;
     }
 
-    protected static float Y(int button)
-    {
-        return GameObject.Find("Button" + button).transform.position.y;
-    }
-
     /// <summary>
     /// From a failure: the wait canvas at 1 s, then at 1.5 s the game-over canvas in place of the
     /// play canvas, with one interstitial.

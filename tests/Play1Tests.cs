@@ -28,8 +28,8 @@ public class Play1Tests : HostTest
         Assert.Equal(4, play.CrScore);
         // Steps "u", "o", "p" and "0".
         Assert.Equal(new[] { "g29.wav", "g32.wav", "g34.wav", "g17.wav" }, AndroidNativeAudio.played);
-        Assert.True(Y(5) < 720 - 400);
-        Assert.True(Y(1) > Y(17));
+        Assert.True(Scene.Y(5) < 720 - 400);
+        Assert.True(Scene.Y(1) > Scene.Y(17));
         List<int> step = Blacks(1, 4);
         Assert.Equal(2, step.Count);
         AndroidNativeAudio.played.Clear();
@@ -119,8 +119,8 @@ public class Play1Tests : HostTest
         Assert.True(play.KetThuc);
         Assert.Equal(0, play.Speed);
         Assert.Contains(play.ButtonBiBlink, step.Select(b => "Button" + b));
-        Assert.All(new[] { 1, 2, 3, 4 }, b => Assert.Equal(240, Y(b)));
-        Assert.InRange(Y(5) - Y(1), 455f, 480f);
+        Assert.All(new[] { 1, 2, 3, 4 }, b => Assert.Equal(240, Scene.Y(b)));
+        Assert.InRange(Scene.Y(5) - Scene.Y(1), 455f, 480f);
         Assert.Equal(new HashSet<string> { "Red", "Black" }, Blinks(scene, play.ButtonBiBlink));
     }
 }
