@@ -1183,6 +1183,11 @@ public class Play1Script : MonoBehaviour {
     public int[] s;
     public int[] p;
     /// <summary>
+    /// Set once this run of the app has made the pool and loaded the sounds; HomeClick releases
+    /// them and clears it.
+    /// </summary>
+    static bool DaLoadSound;
+    /// <summary>
     /// Runs before Start, so the sound ids, play counter and layout measurements are ready when
     /// Start uses them.
     /// </summary>
@@ -1195,9 +1200,10 @@ public class Play1Script : MonoBehaviour {
         // loads file i + 1.
         string BaiChon = "s";
         if (PlayerPrefs.GetInt("Piano") == 0) BaiChon = "g";
-        // Sounds are loaded only while DaLoadSound is 0. Their ids are stored as InitSound0 to
-        // InitSound60, so later loads of this scene read them back instead of loading again.
-        if (PlayerPrefs.GetInt("DaLoadSound") == 0)
+        // Sounds are loaded only while DaLoadSound is not set. Their ids are stored as InitSound0
+        // to InitSound60, so later loads of this scene in the same run of the app read them back
+        // instead of loading again.
+        if (!DaLoadSound)
         {
             AndroidNativeAudio.makePool(16);
             for (int i = 0; i < 61; i++)
@@ -1205,7 +1211,7 @@ public class Play1Script : MonoBehaviour {
                 s[i] = AndroidNativeAudio.load(BaiChon + (i + 1) + ".wav", false);
                 PlayerPrefs.SetInt("InitSound" + i, s[i]);
             }
-            PlayerPrefs.SetInt("DaLoadSound", 1);
+            DaLoadSound = true;
         }
         else
         {
@@ -3224,7 +3230,8 @@ public class Play1Script : MonoBehaviour {
         Application.OpenURL("https://play.google.com/store/apps/developer?id=zalvaZo+Games");
     }
     /// <summary>
-    /// Frees all 61 sounds and then the pool before going to the menu.
+    /// Frees all 61 sounds and then the pool before going to the menu, so the next load of a play
+    /// scene loads them anew.
     /// </summary>
     public void HomeClick()
     {
@@ -3233,6 +3240,7 @@ public class Play1Script : MonoBehaviour {
             AndroidNativeAudio.unload(s[i]);
         }
         AndroidNativeAudio.releasePool();
+        DaLoadSound = false;
         ClickS.Play();
         // timeScale is global and survives scene loads, so it is reset in case the quit dialog
         // paused the game.

@@ -56,6 +56,11 @@ public class Play2Script : MonoBehaviour {
 	/// </summary>
 	public int[] s;
 	public int[] p;
+	/// <summary>
+	/// Set once this run of the app has made the pool and loaded the sounds; HomeClick releases
+	/// them and clears it.
+	/// </summary>
+	static bool DaLoadSound;
 	public bool Kt5, Kt6, Kt7, Kt8;
 	int SoBaiUnlock;
 	public float Speed;
@@ -429,16 +434,16 @@ public class Play2Script : MonoBehaviour {
 			tenAm = "g";
 		}
 		// Sounds are loaded once after the pool is made, and their IDs are saved under
-		// InitSound0..InitSound60. On later loads, while DaLoadSound is 1, the IDs are read back
-		// instead of loading again. File names count from 1, so s[0] comes from the file ending in
-		// 1.wav.
-		if (PlayerPrefs.GetInt ("DaLoadSound") == 0) {
+		// InitSound0..InitSound60. On later loads in the same run of the app, while DaLoadSound is
+		// set, the IDs are read back instead of loading again. File names count from 1, so s[0]
+		// comes from the file ending in 1.wav.
+		if (!DaLoadSound) {
 			AndroidNativeAudio.makePool (16);
 			for (int k=0; k<61; k++) {
 				s[k] = AndroidNativeAudio.load (tenAm + (k+1).ToString() + ".wav", false, null);
 				PlayerPrefs.SetInt ("InitSound" + k.ToString(), s[k]);
 			}
-			PlayerPrefs.SetInt ("DaLoadSound", 1);
+			DaLoadSound = true;
 		}
 		else {
 			for (int k=0; k<61; k++) {
@@ -840,14 +845,15 @@ public class Play2Script : MonoBehaviour {
 		Application.OpenURL ("https://play.google.com/store/apps/developer?id=zalvaZo+Games");
 	}
 	/// <summary>
-	/// Frees all 61 sounds and the pool before leaving. timeScale persists across scene loads and
-	/// is 0 while paused, so it is reset here.
+	/// Frees all 61 sounds and the pool before leaving, so the next load of a play scene loads
+	/// them anew. timeScale persists across scene loads and is 0 while paused, so it is reset here.
 	/// </summary>
 	public void HomeClick(){
 		for (int k=0; k<61; k++) {
 			AndroidNativeAudio.unload (s[k]);
 		}
 		AndroidNativeAudio.releasePool ();
+		DaLoadSound = false;
 		Time.timeScale = 1f;
 		SceneManager.LoadScene ("Menu");
 	}

@@ -87,8 +87,20 @@ public class BothScenesTests : HostTest
         scene.Run("HomeClick");
         Assert.Empty(AndroidNativeAudio.loaded);
         Assert.Equal("Menu", SceneManager.askedScene);
+        // Opened again from the menu, with the other piano chosen there, or after a restart of
+        // the app, the scene loads the sounds anew.
+        PlayerPrefs.SetInt("Piano", 1);
+        AssertSoundsLoaded(new Scene(name), "s");
+        Restart();
+        AssertSoundsLoaded(scene = new Scene(name), "s");
         scene.Run("QuitClick");
         Assert.True(Application.quitAsked);
+    }
+
+    static void AssertSoundsLoaded(Scene scene, string piano)
+    {
+        int[] sounds = ((dynamic)scene.script).s;
+        Assert.Equal(Enumerable.Range(1, 61).Select(i => piano + i + ".wav"), sounds.Select(id => AndroidNativeAudio.loaded.GetValueOrDefault(id)));
     }
 
     [Theory]

@@ -1,6 +1,7 @@
-// Each test starts from a fresh process's state: the stand-ins hold static state, so the tests
-// run one at a time.
+// Each test starts from a fresh process's state: the stand-ins and the scripts hold static state,
+// so the tests run one at a time.
 using System.Collections.Generic;
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
@@ -12,6 +13,18 @@ public abstract class HostTest
     protected HostTest()
     {
         PlayerPrefs.saved.Clear();
+        Restart();
+    }
+
+    /// <summary>
+    /// A new process of the app: all but PlayerPrefs starts anew.
+    /// </summary>
+    protected static void Restart()
+    {
+        foreach (System.Type script in new[] { typeof(Play1Script), typeof(Play2Script) })
+        {
+            script.GetField("DaLoadSound", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, false);
+        }
         Time.time = 0;
         Time.timeScale = 1;
         Input.keyDown = KeyCode.None;
