@@ -2823,9 +2823,10 @@ public class Play1Script : MonoBehaviour {
             CanGO.enabled = true;
             CanPlay.enabled = false;
         }
-        // Fires when the second tile of a two-tile step was not tapped within TGGiuaHaiPhim (0.2
-        // s) of the first. The run ends and the lowest black tile on screen blinks.
-        if (KTPhim1 && Time.time - TGPhim1 > TGGiuaHaiPhim)
+        // Fires while the run is on, when the second tile of a two-tile step was not tapped within
+        // TGGiuaHaiPhim (0.2 s) of the first. The run ends and the lowest black tile on screen
+        // blinks.
+        if (KTPhim1 && !KetThuc && Time.time - TGPhim1 > TGGiuaHaiPhim)
         {
             Speed = 0;
             float MinD = 99999f;

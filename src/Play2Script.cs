@@ -801,8 +801,9 @@ public class Play2Script : MonoBehaviour {
 			CanNen.enabled = false;
 		}
 		// After the first tap of a two-tile row, the player has TGGiuaHaiPhim (0.2 s) to tap the
-		// second tile. Any black tile still in row 5–8 after that counts as a miss.
-		if (KTPhim1 && Time.time - TGPhim1 > TGGiuaHaiPhim) {
+		// second tile. Any black tile still in row 5–8 after that counts as a miss, unless the game
+		// has already ended.
+		if (KTPhim1 && !KetThuc && Time.time - TGPhim1 > TGGiuaHaiPhim) {
 			for (int k=5; k<9; k++) {
 				gox = GameObject.Find ("Button" + k.ToString());
 				imx = gox.GetComponent<Image>();
