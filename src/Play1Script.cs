@@ -1198,8 +1198,8 @@ public class Play1Script : MonoBehaviour {
         p = new int[61];
         // Sound files are "s1.wav" to "s61.wav", or "g1.wav" to "g61.wav" when Piano is 0. Index i
         // loads file i + 1.
-        string BaiChon = "s";
-        if (PlayerPrefs.GetInt("Piano") == 0) BaiChon = "g";
+        string tenAm = "s";
+        if (PlayerPrefs.GetInt("Piano") == 0) tenAm = "g";
         // Sounds are loaded only while DaLoadSound is not set. Their ids are stored as InitSound0
         // to InitSound60, so later loads of this scene in the same run of the app read them back
         // instead of loading again.
@@ -1208,7 +1208,7 @@ public class Play1Script : MonoBehaviour {
             AndroidNativeAudio.makePool(16);
             for (int i = 0; i < 61; i++)
             {
-                s[i] = AndroidNativeAudio.load(BaiChon + (i + 1) + ".wav", false);
+                s[i] = AndroidNativeAudio.load(tenAm + (i + 1) + ".wav", false);
                 PlayerPrefs.SetInt("InitSound" + i, s[i]);
             }
             DaLoadSound = true;
