@@ -2683,11 +2683,11 @@ public class Play1Script : MonoBehaviour {
         for (int i = 0; i < BaiDuocChon[BienChay].Length / 2; i++)
         {
             // Reads one two-digit index, e.g. "1721" yields 17 and then 21.
-            int IP2 = int.Parse(BaiDuocChon[BienChay].Substring(i * 2, 2));
+            int viTri = int.Parse(BaiDuocChon[BienChay].Substring(i * 2, 2));
             // s holds 61 entries (0 to 60), so index 61 and above has no loaded sound. This skips
             // "99", which CharToNum returns for any character outside its table, and the codes 61
             // and 62.
-            if (IP2 < s.Length) p[IP2] = AndroidNativeAudio.play(s[IP2], 1, -1, 1, 0, 1);
+            if (viTri < s.Length) p[viTri] = AndroidNativeAudio.play(s[viTri], 1, -1, 1, 0, 1);
         }
         Kt5 = false;
         Kt6 = false;
