@@ -949,23 +949,23 @@ public class Play1Script : MonoBehaviour {
         ScoreGO = GameObject.Find("ScoreGO");
         UnityEngine.UI.Image im = ImageGO.GetComponent<UnityEngine.UI.Image>();
         im.sprite = RedS;
-        UnityEngine.UI.Text text = GameObject.Find("TextMode").GetComponent<UnityEngine.UI.Text>();
+        UnityEngine.UI.Text textMode = GameObject.Find("TextMode").GetComponent<UnityEngine.UI.Text>();
         // The mode label and the best-score key follow EasyMode. 0 means hard with HighScorePlay1;
         // any other value means easy with HighScorePlay0.
         if (PlayerPrefs.GetInt("EasyMode") == 0)
         {
-            text.text = "Tiles Hard";
+            textMode.text = "Tiles Hard";
             HIGHSCORE = "HighScorePlay1";
         }
         else
         {
             HIGHSCORE = "HighScorePlay0";
-            text.text = "Tiles Easy";
+            textMode.text = "Tiles Easy";
         }
-        UnityEngine.UI.Text textt = EasyGO.GetComponent<UnityEngine.UI.Text>();
-        textt.text = "BEST SCORE: " + PlayerPrefs.GetInt(HIGHSCORE).ToString();
-        textt = ScoreGO.GetComponent<UnityEngine.UI.Text>();
-        textt.text = "";
+        UnityEngine.UI.Text textTrangThai = EasyGO.GetComponent<UnityEngine.UI.Text>();
+        textTrangThai.text = "BEST SCORE: " + PlayerPrefs.GetInt(HIGHSCORE).ToString();
+        textTrangThai = ScoreGO.GetComponent<UnityEngine.UI.Text>();
+        textTrangThai.text = "";
         Au = GetComponents<AudioSource>();
         // Places four starting black tiles, one in each of the upper four groups; Button1 to 4
         // stay white. Their columns inside the groups are 2, 3, 2 and 4. These are the values
@@ -2758,10 +2758,10 @@ public class Play1Script : MonoBehaviour {
             {
                 imi = ImageGO.GetComponent<UnityEngine.UI.Image>();
                 imi.sprite = RedS;
-                UnityEngine.UI.Text textt = EasyGO.GetComponent<UnityEngine.UI.Text>();
-                textt.text = "BEST SCORE: " + PlayerPrefs.GetInt(HIGHSCORE).ToString();
-                textt = ScoreGO.GetComponent<UnityEngine.UI.Text>();
-                textt.text = CrScore.ToString();
+                UnityEngine.UI.Text textDiem = EasyGO.GetComponent<UnityEngine.UI.Text>();
+                textDiem.text = "BEST SCORE: " + PlayerPrefs.GetInt(HIGHSCORE).ToString();
+                textDiem = ScoreGO.GetComponent<UnityEngine.UI.Text>();
+                textDiem.text = CrScore.ToString();
                 FailS.Play();
             }
         }        

@@ -231,16 +231,16 @@ public class Play2Script : MonoBehaviour {
 		textSong = GameObject.Find("TextSong").GetComponent<Text>();
 		TextDM = GameObject.Find("TextDiamonds").GetComponent<Text>();
 		TextDM.text = PlayerPrefs.GetInt ("Diamonds").ToString ();
-		Text TTs2 = GameObject.Find("TextMode").GetComponent<Text>();
+		Text textMode = GameObject.Find("TextMode").GetComponent<Text>();
 		// EasyMode decides which best-time key this game reads and writes: HighScorePlay2 for
 		// hard, HighScorePlay3 for easy.
 		if (PlayerPrefs.GetInt ("EasyMode") == 0) {
-			TTs2.text = "Tiles Hard";
+			textMode.text = "Tiles Hard";
 			HIGHSCORE = "HighScorePlay2";
 		}
 		else {
 			HIGHSCORE = "HighScorePlay3";
-			TTs2.text = "Tiles Easy";
+			textMode.text = "Tiles Easy";
 		}
 		ImageGO = GameObject.Find ("ImageGO");
 		TextGO = GameObject.Find ("TextGO");
