@@ -970,20 +970,16 @@ public class Play1Script : MonoBehaviour {
         // Places four starting black tiles, one in each of the upper four groups; Button1 to 4
         // stay white. Their columns inside the groups are 2, 3, 2 and 4. These are the values
         // fixed in RanDArray[0] to RanDArray[3] in Awake, and PosRD = 3 names the last of them.
-        int Bnum = 6;
-        GameObject WBGO = GameObject.Find("Button" + Bnum);
+        GameObject WBGO = GameObject.Find("Button6");
         UnityEngine.UI.Image WBIM = WBGO.GetComponent<UnityEngine.UI.Image>();
         WBIM.sprite = BlackS;
-        Bnum = 11;
-        WBGO = GameObject.Find("Button" + Bnum);
+        WBGO = GameObject.Find("Button11");
         WBIM = WBGO.GetComponent<UnityEngine.UI.Image>();
         WBIM.sprite = BlackS;
-        Bnum = 14;
-        WBGO = GameObject.Find("Button" + Bnum);
+        WBGO = GameObject.Find("Button14");
         WBIM = WBGO.GetComponent<UnityEngine.UI.Image>();
         WBIM.sprite = BlackS;
-        Bnum = 20;
-        WBGO = GameObject.Find("Button" + Bnum);
+        WBGO = GameObject.Find("Button20");
         WBIM = WBGO.GetComponent<UnityEngine.UI.Image>();
         WBIM.sprite = BlackS;
         // BaiChon 0 picks a random bought song, and 1 to 15 pick that song directly. Any other

@@ -258,8 +258,7 @@ public class Play2Script : MonoBehaviour {
 		textTrangThai = ScoreGO.GetComponent<Text> ();
 		textTrangThai.text = "";
 		Au = GetComponents<AudioSource>();
-		int bt5 = 6;
-		GameObject tp6 = GameObject.Find ("Button" + bt5.ToString());
+		GameObject tp6 = GameObject.Find ("Button6");
 		Image mtp6 = tp6.GetComponent<Image>();
 		mtp6.sprite = BlackS;
 		// The three starting rows are a fixed tile at Button6 in the active row and one random
